@@ -7,6 +7,8 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class PrvaSekcia : ValidationSectionBase
     {
         
+        private string _ZiadostOZmenuRozsahuTechnikaMontazePlynovehoZariadenia;
+        
         /// <summary>
         /// The setter stores whatever it receives, including null or an empty string. Nothing in
         /// this class checks or trims the value.
@@ -26,6 +28,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class SpecifickeInformacieKTechnikovi : ValidationSectionBase
     {
+        
+        private string _StupenVzdelania;
+        
+        private string _StupenVzdelaniaItemName;
         
         /// <summary>
         /// The code and its display text in StupenVzdelaniaItemName are set separately. Nothing
@@ -58,6 +64,14 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class SekciaCisloFO : ValidationSectionBase
     {
+        
+        private string _SupCisloFO;
+        
+        private string _lbl_lomka1;
+        
+        private string _OrientCisloFO;
+        
+        private string _lbl_CisloFO;
         
         /// <summary>
         /// House numbers are kept as text, so leading zeros and letter suffixes survive unchanged.
@@ -118,6 +132,34 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class AdresaTrvBydl : ValidationSectionBase
     {
+        
+        private string _Ulica;
+        
+        private string _PSC;
+        
+        private string _Stat;
+        
+        private string _Okres;
+        
+        private string _StatItemName;
+        
+        private string _OkresNonCodeList;
+        
+        private string _OkresItemName;
+        
+        private string _Obec;
+        
+        private string _Kraj;
+        
+        private System.Collections.Generic.List<SekciaCisloFO> _SekciaCisloFO;
+        
+        private string _KrajNonCodeList;
+        
+        private string _KrajItemName;
+        
+        private string _ObecNonCodeList;
+        
+        private string _ObecItemName;
         
         public string Ulica
         {
@@ -316,6 +358,8 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO : ValidationSectionBase
     {
         
+        private string _Meno;
+        
         /// <summary>
         /// Each name part sits in its own single-field section held in a list on SekciaPomocna.
         /// Reading it therefore means going through that list, which may be null or empty.
@@ -335,6 +379,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM : ValidationSectionBase
     {
+        
+        private string _TitulPM;
+        
+        private string _TitulPMItemName;
         
         /// <summary>
         /// TitulPM and TitulPMItemName are set separately. Nothing updates one when the other
@@ -368,6 +416,8 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO : ValidationSectionBase
     {
         
+        private string _Priezvisko;
+        
         public string Priezvisko
         {
             get
@@ -383,6 +433,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase
     {
+        
+        private string _TitulZM;
+        
+        private string _TitulZMItemName;
         
         public string TitulZM
         {
@@ -411,6 +465,24 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class SekciaPomocna : ValidationSectionBase
     {
+        
+        private string _DN;
+        
+        private string _RodneCislo;
+        
+        private System.Collections.Generic.List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO;
+        
+        private System.Collections.Generic.List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM;
+        
+        private string _MN;
+        
+        private System.Collections.Generic.List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO;
+        
+        private System.Collections.Generic.List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM;
+        
+        private string _MNNonCodeList;
+        
+        private string _MNItemName;
         
         /// <summary>
         /// This is stored as given with no format check. It is a string, so any parsing happens
@@ -553,6 +625,12 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SekciaInformacieOTechnikovi : ValidationSectionBase
     {
         
+        private System.Collections.Generic.List<SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
+        
+        private System.Collections.Generic.List<AdresaTrvBydl> _AdresaTrvBydl;
+        
+        private System.Collections.Generic.List<SekciaPomocna> _SekciaPomocna;
+        
         /// <summary>
         /// Each child section of the technician's data is a list. Several entries, or none, are
         /// structurally allowed, and the getter hands out the live list.
@@ -605,6 +683,12 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SpecifickeInformacieKOpravnenejOsobe : ValidationSectionBase
     {
         
+        private string _PracoviskoMontazePlyn;
+        
+        private string _IdentifikacneCislo;
+        
+        private string _StanicaTechnickejKontrolyItemName;
+        
         public string PracoviskoMontazePlyn
         {
             get
@@ -653,6 +737,8 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SkeciaMenoSO : ValidationSectionBase
     {
         
+        private string _MenoSO;
+        
         /// <summary>
         /// The representative's name parts each sit in their own single-field section class. They
         /// are mirrored as lists on InformacieOpravnenejOsobe.
@@ -672,6 +758,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class SekciaTitulPMSO : ValidationSectionBase
     {
+        
+        private string _TitulPMSO;
+        
+        private string _TitulPMSOItemName;
         
         public string TitulPMSO
         {
@@ -701,6 +791,8 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SekciaPriezviskoSO : ValidationSectionBase
     {
         
+        private string _PriezviskoSO;
+        
         public string PriezviskoSO
         {
             get
@@ -716,6 +808,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class SekciaTitulZMSO : ValidationSectionBase
     {
+        
+        private string _TitulZSO;
+        
+        private string _TitulZSOItemName;
         
         /// <summary>
         /// The property is named TitulZSO although its class is SekciaTitulZMSO. Callers must use
@@ -748,6 +844,18 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class InformacieOpravnenejOsobe : ValidationSectionBase
     {
+        
+        private System.Collections.Generic.List<SkeciaMenoSO> _SkeciaMenoSO;
+        
+        private System.Collections.Generic.List<SekciaTitulPMSO> _SekciaTitulPMSO;
+        
+        private string _TypStatutara;
+        
+        private string _TypStatutaraItemName;
+        
+        private System.Collections.Generic.List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+        
+        private System.Collections.Generic.List<SekciaTitulZMSO> _SekciaTitulZMSO;
         
         /// <summary>
         /// The representative's name and title sections are lists. Zero or many entries are
@@ -833,6 +941,14 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SekciaCisloAS : ValidationSectionBase
     {
         
+        private string _SupCisloAS;
+        
+        private string _lbl_lomkaAS;
+        
+        private string _OrientCisloAS;
+        
+        private string _lbl_CisloAS;
+        
         /// <summary>
         /// This follows the same layout as SekciaCisloFO, with an AS suffix on every member. Values
         /// are stored as given, with no parsing.
@@ -888,6 +1004,34 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class AdresaSidlaSpolocnosti : ValidationSectionBase
     {
+        
+        private string _UlicaAS;
+        
+        private string _PSCAS;
+        
+        private string _StatAS;
+        
+        private string _OkresAS;
+        
+        private string _StatASItemName;
+        
+        private string _OkresASNonCodeList;
+        
+        private string _OkresASItemName;
+        
+        private string _ObecAS;
+        
+        private string _KrajAS;
+        
+        private System.Collections.Generic.List<SekciaCisloAS> _SekciaCisloAS;
+        
+        private string _KrajASNonCodeList;
+        
+        private string _KrajASItemName;
+        
+        private string _ObecASNonCodeList;
+        
+        private string _ObecASItemName;
         
         public string UlicaAS
         {
@@ -1072,6 +1216,14 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SekciaPomocna2 : ValidationSectionBase
     {
         
+        private string _ICO;
+        
+        private string _PravnaForma;
+        
+        private string _PravnaFormaItemName;
+        
+        private string _DIC;
+        
         /// <summary>
         /// ICO and DIC are strings, so leading zeros are kept. No length or checksum check is made
         /// here.
@@ -1130,6 +1282,16 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class InformacieOOpravnenejOsobe : ValidationSectionBase
     {
+        
+        private string _NazovSpolocnosti;
+        
+        private System.Collections.Generic.List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+        
+        private System.Collections.Generic.List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+        
+        private System.Collections.Generic.List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+        
+        private System.Collections.Generic.List<SekciaPomocna2> _SekciaPomocna2;
         
         /// <summary>
         /// The company name is a single string with no length limit enforced in this class.
@@ -1202,6 +1364,14 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SekciaCisloPK : ValidationSectionBase
     {
         
+        private string _SupCisloPK;
+        
+        private string _lbl_lomkaPK;
+        
+        private string _OrientCisloPK;
+        
+        private string _lbl_CisloPK;
+        
         /// <summary>
         /// This mirrors SekciaCisloFO with a PK suffix on every member. Each value is stored
         /// verbatim.
@@ -1257,6 +1427,34 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class AdresaStanicePracoviskaKontroly : ValidationSectionBase
     {
+        
+        private string _UlicaPK;
+        
+        private string _PSCPK;
+        
+        private string _StatPK;
+        
+        private string _OkresPK;
+        
+        private string _StatPKItemName;
+        
+        private string _OkresPKNonCodeList;
+        
+        private string _OkresPKItemName;
+        
+        private string _ObecPK;
+        
+        private string _KrajPK;
+        
+        private System.Collections.Generic.List<SekciaCisloPK> _SekciaCisloPK;
+        
+        private string _KrajPKNonCodeList;
+        
+        private string _KrajPKItemName;
+        
+        private string _ObecPKNonCodeList;
+        
+        private string _ObecPKItemName;
         
         public string UlicaPK
         {
@@ -1438,6 +1636,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class SekciaRozsahOsvedcenia : ValidationSectionBase
     {
         
+        private string _DruhPlynnehoPaliva;
+        
+        private string _DruhPlynnehoPalivaItemName;
+        
         /// <summary>
         /// DruhPlynnehoPaliva and its ItemName are stored separately, and nothing links their
         /// values.
@@ -1470,6 +1672,8 @@ namespace eGO.ValidationTypes.FormVersion.v197
     public partial class Pomocna : ValidationSectionBase
     {
         
+        private string _CisloZapisnice;
+        
         /// <summary>
         /// The protocol number is wrapped in its own section, held as a list on SekciaCisloDatum.
         /// </summary>
@@ -1488,6 +1692,10 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class SekciaCisloDatum : ValidationSectionBase
     {
+        
+        private System.Collections.Generic.List<Pomocna> _Pomocna;
+        
+        private string _DatumVydaniaZapisnice;
         
         public System.Collections.Generic.List<Pomocna> Pomocna
         {
@@ -1520,6 +1728,18 @@ namespace eGO.ValidationTypes.FormVersion.v197
     
     public partial class ZMENA_ROZSAHU_OSVEDCENIA_TECHNIKA_MPZ : ValidationSectionBase
     {
+        
+        private System.Collections.Generic.List<PrvaSekcia> _PrvaSekcia;
+        
+        private System.Collections.Generic.List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+        
+        private System.Collections.Generic.List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+        
+        private System.Collections.Generic.List<AdresaStanicePracoviskaKontroly> _AdresaStanicePracoviskaKontroly;
+        
+        private System.Collections.Generic.List<SekciaRozsahOsvedcenia> _SekciaRozsahOsvedcenia;
+        
+        private System.Collections.Generic.List<SekciaCisloDatum> _SekciaCisloDatum;
         
         /// <summary>
         /// This is the root of the form. Every top-level section is a list that may be null, empty
